@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public partial class RocketScript : MonoBehaviour
+{
+    void Start()
+    {
+        rocketRigidbody = gameObject.GetComponent<Rigidbody2D>();
+        rocketRenderer = gameObject.GetComponent<Renderer>();
+
+        rocket = gameObject.GetComponentInChildren<SpriteRenderer>().sprite;
+    }
+
+    void Update()
+    {
+        if(Input.GetKeyDown("space"))
+        {
+            rocketRigidbody.AddRelativeForce(new Vector2(100, 0), ForceMode2D.Force);
+        }        
+    }
+}
