@@ -1,9 +1,11 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 public partial class GeneralScript : MonoBehaviour
 {
+    public int score, highScore;
+    public float top, bottom, right, left;
+
     void Start()
     {
         highScore = PlayerPrefs.GetInt("highScore");

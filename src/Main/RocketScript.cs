@@ -1,9 +1,12 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 public partial class RocketScript : MonoBehaviour
 {
+    Rigidbody2D rocketRigidbody;
+    Renderer rocketRenderer;
+    Sprite rocket;
+
     void Start()
     {
         rocketRigidbody = gameObject.GetComponent<Rigidbody2D>();
